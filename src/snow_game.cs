@@ -241,6 +241,7 @@ public class snow_game : MonoBehaviour {
 	{
 		ADManager.HideNativeBanner ("Large");
 		ad.PlayOneShot (btn_click);
+		Time.timeScale = 1;
 		cu.enabled = true;
 		pause_panel.SetActive (false);
 		paues_btn.SetActive (true);

@@ -213,8 +213,7 @@ public class snow_looktarget : MonoBehaviour {
 			if (snow_enterance.t_6 == true) {
 				transform.LookAt (target2_2);
 			}
-			// This check reads enterance, not snow_enterance like the rest of this block.
-			if (enterance.t_7 == true) {
+			if (snow_enterance.t_7 == true) {
 				transform.LookAt (target2_3);
 			}
 			if (snow_enterance.t_8 == true) {

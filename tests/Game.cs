@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// Each test starts as a new run does: saved preferences empty, time running, the game's statics
+/// at their first values, no finger down. It drives the game with play's typed commands.
+/// </summary>
+public abstract class Game
+{
+	readonly int flashed = ScoreFlash.messages.Count;
+
+	protected Game()
+	{
+		Scenes.Register();
+		for (int finger = 0; finger < 4; finger++) Input.LiftTouch(finger);
+		Engine.Frame();
+		PlayerPrefs.DeleteAll();
+		Time.timeScale = 1f;
+		AudioListener.pause = false;
+		AudioListener.volume = 1f;
+		ADManager.banner = null;
+		MoveAround_b.counter = 0;
+		game_manager.i = 0;
+		snow_game.j = 0;
+	}
+
+	protected static void Run(params string[] commands)
+	{
+		foreach (var command in commands) Commands.Run(command);
+	}
+
+	/// <summary>The scene's object of that name, active or not.</summary>
+	protected static GameObject Obj(string name) => Engine.objects.FirstOrDefault(g => g.name == name);
+
+	protected static bool Active(string name) => Obj(name) != null && Obj(name).activeInHierarchy;
+
+	/// <summary>The messages flashed since the test began.</summary>
+	protected IEnumerable<string> Flashes => ScoreFlash.messages.Skip(flashed);
+
+	protected const string Accelerate = "touch 1 1800 100";
+}

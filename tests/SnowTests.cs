@@ -1,0 +1,57 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class SnowTests : Game
+{
+	[Fact]
+	public void SnowHazardsPauseAndMenus()
+	{
+		Run("load 4", "touch 0 278 478", "touch 0 479 278", "touch 0 279 78", Accelerate, "wait 6");
+		Assert.Equal("CRASHED", Flashes.Last());
+		Assert.Equal(0f, snow_game.health);
+		Assert.Equal(RigidbodyConstraints.FreezePosition, Obj("pickup").GetComponent<Rigidbody>().constraints);
+		Run("wait 3");
+		Assert.True(Active("main_panel") && Active("btn_replay") && Active("text_fail"));
+		Assert.Equal(0f, Time.timeScale);
+
+		int loads = Engine.loads;
+		Run("lift 0", "lift 1", "call snow_game replay", "wait 1");
+		Assert.Equal((loads + 1, 4, 100f), (Engine.loads, Application.loadedLevel, snow_game.health));
+		Run("call snow_game paused");
+		Assert.Equal(0f, Time.timeScale);
+		Assert.Equal("Large", ADManager.banner);
+		Assert.True(Active("pause_panel"));
+		Assert.False(Active("healthpanel") || Active("time_button") || Active("show_point"));
+		string shown = Obj("time_show").GetComponent<Text>().text;
+		Run("wait 2");
+		Assert.Equal(shown, Obj("time_show").GetComponent<Text>().text);
+		Run("call snow_game pause_resume", "wait 2");
+		Assert.Equal(1f, Time.timeScale);
+		Assert.Null(ADManager.banner);
+		Assert.NotEqual(shown, Obj("time_show").GetComponent<Text>().text);
+		Assert.True(Active("healthpanel") && !Active("pause_panel"));
+
+		loads = Engine.loads;
+		Run("call snow_game paused", "call snow_game pause_restart");
+		Assert.Equal((loads + 1, 4, 1f), (Engine.loads, Application.loadedLevel, Time.timeScale));
+		Run("call snow_game paused", "call snow_game pause_manu");
+		Assert.Equal((0, 1f), (Application.loadedLevel, Time.timeScale));
+		Run("load 4", "call snow_game restrat");
+		Assert.Equal(6, Application.loadedLevel);
+		Run("load 4", "call snow_game manu");
+		Assert.Equal(0, Application.loadedLevel);
+	}
+
+	[Fact]
+	public void SnowArrowTurnsToTheCheckpointAfterT8()
+	{
+		snow_game.j = 1;
+		enterance.t_7 = false;
+		Run("load 4", Accelerate, "wait 6");
+		Assert.Equal(3, snow_game.count_point);
+		Transform arrow = Obj("arrow").transform, next = Obj("target2_3").transform;
+		Assert.True(Vector3.Dot(arrow.forward, next.position - arrow.position) > 0);
+	}
+}
