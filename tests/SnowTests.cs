@@ -6,6 +6,28 @@ using Xunit;
 public class SnowTests : Game
 {
 	[Fact]
+	public void SnowMissionPaysEachCheckpointAndClearsTheLevel()
+	{
+		MoveAround_b.counter = 2;
+		Run("load 4", Accelerate, "wait 2.7");
+		Assert.True(Active("jeep") && Active("jeep_ui") && !Active("pickup"));
+		Assert.Equal(new[] { "$50" }, Flashes);
+		Assert.Equal((50, 50, 1), (PlayerPrefs.GetInt("my_points"), game_manager.coin, snow_game.count_point));
+		Assert.True(Active("target1") && Obj("target") == null);
+		Assert.Equal((" $50", "5/1"), (Obj("coin_show").GetComponent<Text>().text, Obj("show_points").GetComponent<Text>().text));
+
+		Run("wait 7");
+		Assert.Equal("congratulation! level Cleared", Flashes.Last());
+		Assert.Equal((250, 1, 1), (PlayerPrefs.GetInt("my_points"), snow_game.j, PlayerPrefs.GetInt("t1")));
+		Assert.True(Active("firework"));
+		Run("wait 3.8");
+		Assert.True(Active("main_panel") && Active("btn_next") && Active("text_succed"));
+
+		Run("lift 1", "call snow_game next", "wait 0.02");
+		Assert.Equal((4, 1, 7), (Application.loadedLevel, PlayerPrefs.GetInt("scene_snow"), snow_game.total_point));
+	}
+
+	[Fact]
 	public void SnowHazardsPauseAndMenus()
 	{
 		Run("load 4", "touch 0 278 478", "touch 0 479 278", "touch 0 279 78", Accelerate, "wait 6");
