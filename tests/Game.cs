@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Xunit;
 
 /// <summary>
 /// Each test starts as a new run does: saved preferences empty, time running, the game's statics
@@ -39,4 +40,21 @@ public abstract class Game
 	protected IEnumerable<string> Flashes => ScoreFlash.messages.Skip(flashed);
 
 	protected const string Accelerate = "touch 1 1800 100";
+
+	/// <summary>
+	/// From the mission scene, with the level controller on manager: pause_restart reloads it and
+	/// pause_manu loads scene 0, both with time running again; restrat loads the levels scene and manu scene 0.
+	/// </summary>
+	protected static void MenusLoadTheirScenes(string manager, int mission, int levels)
+	{
+		int loads = Engine.loads;
+		Run("call " + manager + " paused", "call " + manager + " pause_restart");
+		Assert.Equal((loads + 1, mission, 1f), (Engine.loads, Application.loadedLevel, Time.timeScale));
+		Run("call " + manager + " paused", "call " + manager + " pause_manu");
+		Assert.Equal((0, 1f), (Application.loadedLevel, Time.timeScale));
+		Run("load " + mission, "call " + manager + " restrat");
+		Assert.Equal(levels, Application.loadedLevel);
+		Run("load " + mission, "call " + manager + " manu");
+		Assert.Equal(0, Application.loadedLevel);
+	}
 }

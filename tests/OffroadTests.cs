@@ -153,17 +153,9 @@ public class OffroadTests : Game
 		Assert.Equal((1f, null, "212"), (Time.timeScale, ADManager.banner, TextOf("time_show")));
 		Assert.True(Active("healthpanel") && Active("show_point") && !Active("pause_panel"));
 
-		int loads = Engine.loads;
-		Run("call game_manager paused", "call game_manager pause_restart");
-		Assert.Equal((loads + 1, 3, 1f), (Engine.loads, Application.loadedLevel, Time.timeScale));
-		Run("call game_manager paused", "call game_manager pause_manu");
-		Assert.Equal((0, 1f), (Application.loadedLevel, Time.timeScale));
-		Run("load 3", "call game_manager restrat");
-		Assert.Equal(5, Application.loadedLevel);
-		Run("load 3", "call game_manager manu");
-		Assert.Equal(0, Application.loadedLevel);
+		MenusLoadTheirScenes("game_manager", 3, 5);
 		Run("load 3");
-		loads = Engine.loads;
+		int loads = Engine.loads;
 		Run("call LevelReset OnPointerClick");
 		Assert.Equal((loads + 1, "Offroad"), (Engine.loads, Application.loadedLevelName));
 	}

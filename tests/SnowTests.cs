@@ -55,15 +55,7 @@ public class SnowTests : Game
 		Assert.NotEqual(shown, Obj("time_show").GetComponent<Text>().text);
 		Assert.True(Active("healthpanel") && !Active("pause_panel"));
 
-		loads = Engine.loads;
-		Run("call snow_game paused", "call snow_game pause_restart");
-		Assert.Equal((loads + 1, 4, 1f), (Engine.loads, Application.loadedLevel, Time.timeScale));
-		Run("call snow_game paused", "call snow_game pause_manu");
-		Assert.Equal((0, 1f), (Application.loadedLevel, Time.timeScale));
-		Run("load 4", "call snow_game restrat");
-		Assert.Equal(6, Application.loadedLevel);
-		Run("load 4", "call snow_game manu");
-		Assert.Equal(0, Application.loadedLevel);
+		MenusLoadTheirScenes("snow_game", 4, 6);
 	}
 
 	[Fact]

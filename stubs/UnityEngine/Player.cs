@@ -16,7 +16,6 @@ namespace UnityEngine
 		public static float deltaTime => Engine.FrameTime * timeScale;
 		/// <summary>Scaled seconds since the start.</summary>
 		internal static double now;
-		public static float time => (float)now;
 	}
 
 	/// <summary>Saved preferences, in memory for the run; a missing key reads 0.</summary>
