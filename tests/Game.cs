@@ -41,6 +41,16 @@ public abstract class Game
 
 	protected const string Accelerate = "touch 1 1800 100";
 
+	/// <summary>The fail panel shows with time stopped; replay, with the fingers lifted, reloads the mission scene.</summary>
+	protected static void FailPanelThenReplay(string manager, int mission)
+	{
+		Assert.True(Active("main_panel") && Active("btn_replay") && Active("text_fail"));
+		Assert.Equal(0f, Time.timeScale);
+		int loads = Engine.loads;
+		Run("lift 0", "lift 1", "call " + manager + " replay", "wait 0.02");
+		Assert.Equal((loads + 1, mission), (Engine.loads, Application.loadedLevel));
+	}
+
 	/// <summary>
 	/// From the mission scene, with the level controller on manager: pause_restart reloads it and
 	/// pause_manu loads scene 0, both with time running again; restrat loads the levels scene and manu scene 0.

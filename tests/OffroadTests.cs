@@ -102,12 +102,8 @@ public class OffroadTests : Game
 		Assert.Equal(crashed, Car);
 		Assert.False(Active("main_panel"));
 		Run("wait 0.1");
-		Assert.True(Active("main_panel") && Active("btn_replay") && Active("text_fail"));
-		Assert.Equal(0f, Time.timeScale);
-
-		int loads = Engine.loads;
-		Run("lift 0", "lift 1", "call game_manager replay", "wait 0.02");
-		Assert.Equal((loads + 1, 3, 100f), (Engine.loads, Application.loadedLevel, game_manager.health));
+		FailPanelThenReplay("game_manager", 3);
+		Assert.Equal(100f, game_manager.health);
 		Run("touch 0 278 478", "touch 0 479 278", "touch 0 279 78", Accelerate, "wait 6", "lift 0", "lift 1");
 		Assert.Equal("CRASHED", Flashes.Last());
 		Assert.Equal(0f, game_manager.health);

@@ -35,12 +35,9 @@ public class SnowTests : Game
 		Assert.Equal(0f, snow_game.health);
 		Assert.Equal(RigidbodyConstraints.FreezePosition, Obj("pickup").GetComponent<Rigidbody>().constraints);
 		Run("wait 3");
-		Assert.True(Active("main_panel") && Active("btn_replay") && Active("text_fail"));
-		Assert.Equal(0f, Time.timeScale);
-
-		int loads = Engine.loads;
-		Run("lift 0", "lift 1", "call snow_game replay", "wait 1");
-		Assert.Equal((loads + 1, 4, 100f), (Engine.loads, Application.loadedLevel, snow_game.health));
+		FailPanelThenReplay("snow_game", 4);
+		Assert.Equal(100f, snow_game.health);
+		Run("wait 1");
 		Run("call snow_game paused");
 		Assert.Equal(0f, Time.timeScale);
 		Assert.Equal("Large", ADManager.banner);
