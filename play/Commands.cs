@@ -109,7 +109,7 @@ public static class Commands
 			Application.loadedLevel, Application.loadedLevelName, Time.timeScale, AudioListener.pause ? "paused" : "playing", AudioListener.volume, ADManager.banner ?? "none"));
 		foreach (var go in Engine.objects.Where(g => g.activeInHierarchy))
 		{
-			var line = new StringBuilder("  " + go.name + " " + go.transform.position);
+			var line = new StringBuilder("  " + go.name + " " + go.transform.position + " facing " + go.transform.forward);
 			if (go.GetComponent<Text>() is Text text) line.Append(" text \"" + text.text + "\"");
 			if (go.GetComponent<Image>() is Image image) line.Append(string.Format(CultureInfo.InvariantCulture, " fill {0} alpha {1} sprite {2}", image.fillAmount, image.color.a, image.sprite?.name ?? "none"));
 			if (go.GetComponent<Light>() is Light light) line.Append(string.Format(CultureInfo.InvariantCulture, " light {0}", light.intensity));
