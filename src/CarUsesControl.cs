@@ -26,6 +26,7 @@ public class CarUsesControl : MonoBehaviour
 	private float wheelFreeSpeed = 1000f;
 
 	private int touchId = -1;
+	private int acceleratorTouchId = -1, brakeTouchId = -1;
 
 	public Texture2D wheelTexture;
 
@@ -225,12 +226,10 @@ public class CarUsesControl : MonoBehaviour
 				//Get absolute speed to know if we should rotate left or right
 				float rotateSpeed = wheelFreeSpeed * Time.deltaTime;
 
-				// Snap to zero when one frame's return step would overshoot. The return also skips
-				// the rest of Update for this frame.
+				// Snap to zero when one frame's return step would overshoot.
 				if (Mathf.Abs(rotateSpeed) > Mathf.Abs(wheelAngle)) {
 					//We're reaching target angle, so make the wheel angle zero, fix the position and disable
 					wheelAngle = 0f;
-					return;
 				} else {
 
 					//Amplitude has to be reduced, so check the rotation way.
@@ -253,12 +252,13 @@ public class CarUsesControl : MonoBehaviour
 
 
 			
-			if (AcceleratorRect.Contains(Input.GetTouch (i).position + new Vector2(0, Screen.height - AcceleratorHeight  )))
+			if (AcceleratorRect.Contains(Input.GetTouch (i).position + new Vector2(0, Screen.height - AcceleratorHeight  )) || (AcceleratorPressed && Input.GetTouch(i).fingerId == acceleratorTouchId))
 			{
 				print ("Clicked On Accelerator");
 				if(Input.GetTouch(i).phase == TouchPhase.Began)
 				{
 					AcceleratorPressed = true;
+					acceleratorTouchId = Input.GetTouch(i).fingerId;
 					
 					// In reverse, the accelerator gives negative throttle and clears the brake
 					// flag.
@@ -285,7 +285,7 @@ public class CarUsesControl : MonoBehaviour
 							
 
 			}
-			if (BrakeRect.Contains(Input.GetTouch (i).position+ new Vector2 (0, Screen.height - BrakeHeight))){
+			if (BrakeRect.Contains(Input.GetTouch (i).position+ new Vector2 (0, Screen.height - BrakeHeight)) || (BrakePressed && Input.GetTouch(i).fingerId == brakeTouchId)){
 				
 				print ("Clicked On Brake");
 				
@@ -297,6 +297,7 @@ public class CarUsesControl : MonoBehaviour
 				{
 					
   					BrakePressed = true;
+  					brakeTouchId = Input.GetTouch(i).fingerId;
   					breake = true;
   					v = -1.0f;
   				
@@ -314,7 +315,7 @@ public class CarUsesControl : MonoBehaviour
 						
 
 			}
-			else 
+			else if (!BrakePressed)
 				{
 					l3.intensity = 0f;
 					l4.intensity = 0f;

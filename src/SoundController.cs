@@ -69,7 +69,7 @@ public class SoundController : MonoBehaviour {
             var st = GetComponent<UnityEngine.UI.Button>().spriteState;
             st.pressedSprite = onClick;
             GetComponent<UnityEngine.UI.Button>().spriteState = st;
-            PlayerPrefs.SetInt("Music", 0);
+            if (btn_type == "Music") PlayerPrefs.SetInt("Music", 0);
         } else {
             Debug.Log("1");
 
@@ -79,7 +79,7 @@ public class SoundController : MonoBehaviour {
             st.pressedSprite = offClick;
             GetComponent<UnityEngine.UI.Button>().spriteState = st;
 
-            PlayerPrefs.SetInt("Music", 1);
+            if (btn_type == "Music") PlayerPrefs.SetInt("Music", 1);
         }
     }
 }

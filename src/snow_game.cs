@@ -273,7 +273,7 @@ public class snow_game : MonoBehaviour {
 
 		// This stays true every frame after failing, so the steps below repeat each frame. count
 		// keeps the ad call to a single time.
-		if (health <= 0 || timer <= 0)
+		if ((health <= 0 || timer <= 0) && !snow_enterance.gamesucced)
 		{
 			StartCoroutine(failed_method());
 			print ("failed");

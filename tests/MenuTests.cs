@@ -32,7 +32,9 @@ public class MenuTests : Game
 		Assert.False(AudioListener.pause);
 		Run("call Sound Click Sound");
 		Assert.Equal("offNorml", Obj("Sound").GetComponent<Image>().sprite.name);
-		Assert.Equal((1, 1), (PlayerPrefs.GetInt("Sound"), PlayerPrefs.GetInt("Music")));
+		Assert.Equal((1, 0), (PlayerPrefs.GetInt("Sound"), PlayerPrefs.GetInt("Music")));
+		Assert.False(AudioListener.pause);
+		Run("load 1");
 		Assert.False(AudioListener.pause);
 	}
 
@@ -49,7 +51,7 @@ public class MenuTests : Game
 		sound.offNorml = new Sprite { name = "off" };
 		button.SetActive(true);
 		Assert.Equal("off", button.GetComponent<Image>().sprite.name);
-		Assert.Equal(1, PlayerPrefs.GetInt("Music"));
+		Assert.Equal(0, PlayerPrefs.GetInt("Music"));
 		Assert.False(AudioListener.pause);
 	}
 

@@ -27,12 +27,19 @@ public class OffroadTests : Game
 		Assert.Equal((0f, 0f), (CarUsesControl.v, Light("l21")));
 
 		var control = Obj("pickup").GetComponent<CarUsesControl>();
+		Run("touch 2 1530 70", "touch 2 1000 70", "lift 2");
+		Assert.Equal((0f, false), (CarUsesControl.v, control.BrakePressed));
+		Run(Accelerate, "touch 1 1000 100", "lift 1");
+		Assert.Equal((0f, false), (CarUsesControl.v, control.AcceleratorPressed));
 		Run("touch 0 278 478", "touch 0 479 278");
 		Assert.Equal(-90f, control.SteeringAngle, 1);
 		Run(Accelerate, "wait 1");
 		Assert.True(Obj("pickup").transform.forward.x > 0.1f);
 		Run("lift 0", "wait 0.2");
 		Assert.Equal(0f, control.GetAngle());
+		Run("touch 0 278 478", "touch 0 330 474", "lift 0", "lift 1");
+		Assert.Equal((0f, 0f), (control.SteeringAngle, CarUsesControl.v));
+		Run(Accelerate);
 
 		Run("touch 3 1250 80", "wait 0.1");
 		Vector3 held = Car;

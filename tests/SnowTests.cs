@@ -22,6 +22,9 @@ public class SnowTests : Game
 		Assert.True(Active("firework"));
 		Run("wait 3.8");
 		Assert.True(Active("main_panel") && Active("btn_next") && Active("text_succed"));
+		Run("wait 210");
+		Assert.True(Active("btn_next") && !Active("text_fail") && !Active("btn_replay"));
+		Assert.Equal(1f, Time.timeScale);
 
 		Run("lift 1", "call snow_game next", "wait 0.02");
 		Assert.Equal((4, 1, 7), (Application.loadedLevel, PlayerPrefs.GetInt("scene_snow"), snow_game.total_point));
