@@ -10,10 +10,10 @@ public class CarUsesControl : MonoBehaviour
 	public GameObject l22; 
 	public GameObject l21;
 	public GameObject ll2;
-	Light lt;
-	Light l2;
-	Light l3;
-	Light l4;
+	Light stopLight1;
+	Light stopLight2;
+	Light brakeLight1;
+	Light brakeLight2;
 
 	public float maximumAngle = 500f;
 	/// <summary>
@@ -97,7 +97,7 @@ public class CarUsesControl : MonoBehaviour
 	       stopWidth = Screen.width*0.15f, 
 		   stopHeight = Screen.height*0.1f;
 		   
-	bool detectTouch;
+	bool stopPressed;
 	 
  	void Start()
 	{
@@ -128,10 +128,10 @@ public class CarUsesControl : MonoBehaviour
 		stopRect = new Rect(stopX, stopY, stopWidth, stopHeight);
 
 		// Each of the four objects must carry a Light, or this throws.
-		lt =l11.GetComponent<Light>();
-		l2 =l22.GetComponent<Light>();
-		l3 =l21.GetComponent<Light>();
-		l4 =ll2.GetComponent<Light>();
+		stopLight1 =l11.GetComponent<Light>();
+		stopLight2 =l22.GetComponent<Light>();
+		brakeLight1 =l21.GetComponent<Light>();
+		brakeLight2 =ll2.GetComponent<Light>();
 	}
 
 	private CarController car;
@@ -144,13 +144,13 @@ public class CarUsesControl : MonoBehaviour
     int i;
 	void Update()
 	{
-		if (detectTouch) {
+		if (stopPressed) {
 			// The counter sets the stop lights once per hold. The else branch resets it when the
 			// hold ends.
 			if(i < 1)
 			{
-				lt.intensity = 8;
-				l2.intensity = 8;
+				stopLight1.intensity = 8;
+				stopLight2.intensity = 8;
 				i++;
 			}
 			// While the stop button is held, the car's position is frozen.
@@ -160,8 +160,8 @@ public class CarUsesControl : MonoBehaviour
 		} else {
 			
 			i=0;
-			lt.intensity = 0;
-			l2.intensity = 0;
+			stopLight1.intensity = 0;
+			stopLight2.intensity = 0;
 			GetComponent<Rigidbody> ().constraints = RigidbodyConstraints.None;
 				i = 0;
 		}
@@ -290,8 +290,8 @@ public class CarUsesControl : MonoBehaviour
 				print ("Clicked On Brake");
 				
 				// Brake lights stay on while a touch is over the brake.
-				l3.intensity = 8;
-				l4.intensity = 8;
+				brakeLight1.intensity = 8;
+				brakeLight2.intensity = 8;
 				
 				if(Input.GetTouch(i).phase == TouchPhase.Began)
 				{
@@ -305,8 +305,8 @@ public class CarUsesControl : MonoBehaviour
 				
 				else if (Input.GetTouch(i).phase == TouchPhase.Ended)
 				{
-					l3.intensity = 0;
-					l4.intensity = 0;
+					brakeLight1.intensity = 0;
+					brakeLight2.intensity = 0;
 					BrakePressed = false;
 					v = 0.0f;
 					
@@ -317,8 +317,8 @@ public class CarUsesControl : MonoBehaviour
 			}
 			else if (!BrakePressed)
 				{
-					l3.intensity = 0f;
-					l4.intensity = 0f;
+					brakeLight1.intensity = 0f;
+					brakeLight2.intensity = 0f;
 				
 				
 				}
@@ -343,13 +343,13 @@ public class CarUsesControl : MonoBehaviour
    		GUI.DrawTexture(new Rect(AcceleratorX,AcceleratorY,AcceleratorWidth,AcceleratorHeight),ActiveAcceleratorTexture);
    		GUI.DrawTexture(new Rect(BrakeX,BrakeY,BrakeWidth,BrakeHeight),ActiveBrakeTexture);
 		
-		// RepeatButton returns true on every OnGUI call while held, so detectTouch follows the
+		// RepeatButton returns true on every OnGUI call while held, so stopPressed follows the
 		// hold.
 		if(GUI.RepeatButton(stopRect, string.Empty, myskin.customStyles[0])){
 			
-			detectTouch = true;
+			stopPressed = true;
 		}else{
-			detectTouch = false;
+			stopPressed = false;
 		}
 		
 	}
