@@ -74,7 +74,7 @@ public class game_manager : MonoBehaviour
 	/// Guards the level increment so that one success raises the level index by exactly 1, even
 	/// though the success branch runs every frame.
 	/// </summary>
-	int c_nter = 0;
+	int level_up_count = 0;
 	//<--------------------->  
 
 
@@ -363,10 +363,10 @@ public class game_manager : MonoBehaviour
 		// counts as a fail.
 		if(health >0 && enterance.gamesucced == true && timer >0)
 		{
-			if(c_nter <1)
+			if(level_up_count <1)
 			{
 				i++;
-				c_nter++;
+				level_up_count++;
 			}
 			print(enterance.gamesucced);
 			print(i);

@@ -39,7 +39,7 @@ public class snow_game : MonoBehaviour {
 	public AudioSource ad;
 
 	private int count;
-	private	int c_out;
+	private	int level_up_count;
 	public GameObject jeep_cam;
 	public GameObject pejaro_cam;
 	public GameObject pickup_cam;
@@ -296,12 +296,12 @@ public class snow_game : MonoBehaviour {
 		if (health > 0 && snow_enterance.gamesucced && timer >0) 
 		{
 		
-			// c_out lets j advance only once per scene load, even though Update repeats every
-			// frame after success.
-			if(c_out <1)
+			// level_up_count lets j advance only once per scene load, even though Update repeats
+			// every frame after success.
+			if(level_up_count <1)
 			{
 				j = j + 1;
-				c_out++;
+				level_up_count++;
 			}
 			StartCoroutine(succed_method());
 			cu.enabled = false;
