@@ -28,7 +28,7 @@ public class enterance : MonoBehaviour {
 	/// Found by tag in Start and hidden at once. Each level's final checkpoint shows it again, and
 	/// this class never hides it afterwards.
 	/// </summary>
-	private GameObject light_prefab;
+	private GameObject firework;
 	/// <summary>
 	/// Scene index k uses the fields prefixed target(k+1)_, with _0 as its first target and _1
 	/// upward revealed one per checkpoint. Index 0 is the exception: its first target is target,
@@ -246,8 +246,8 @@ public class enterance : MonoBehaviour {
 		// FindGameObjectWithTag only returns active objects, so an object tagged "firework" must
 		// be active in the scene when Start runs. If none is found, this returns null and the next
 		// line throws.
-		light_prefab = GameObject.FindGameObjectWithTag ("firework");
-		light_prefab.SetActive (false);
+		firework = GameObject.FindGameObjectWithTag ("firework");
+		firework.SetActive (false);
 		// These flags are static and still hold the previous level's values after a reload.
 		// Clearing every one here makes each level begin with nothing reached, whichever level ran
 		// before.
@@ -613,7 +613,7 @@ public class enterance : MonoBehaviour {
 				print("hi");
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -707,7 +707,7 @@ public class enterance : MonoBehaviour {
 			if (other.tag == "t12") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -828,7 +828,7 @@ public class enterance : MonoBehaviour {
 			if (other.tag == "t21") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -966,7 +966,7 @@ public class enterance : MonoBehaviour {
 			if (other.tag == "t32") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -1128,7 +1128,7 @@ public class enterance : MonoBehaviour {
 			if (other.tag == "t45") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -1321,7 +1321,7 @@ public class enterance : MonoBehaviour {
 			if (other.name == "6_15") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -1533,7 +1533,7 @@ public class enterance : MonoBehaviour {
 			if (other.name == "7_17") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -1767,7 +1767,7 @@ public class enterance : MonoBehaviour {
 			if (other.name == "8_19") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -2025,7 +2025,7 @@ public class enterance : MonoBehaviour {
 			if (other.name == "9_21") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;
@@ -2335,7 +2335,7 @@ public class enterance : MonoBehaviour {
 			if (other.name == "10_25") {
 				ad.PlayOneShot (clip_2);
 				game_manager.count_point++;
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int savedpoints = PlayerPrefs.GetInt ("my_points");
 				savedpoints += 50;

@@ -361,7 +361,7 @@ public class snow_enterance : MonoBehaviour {
 	/// </summary>
 	public static bool gamesucced = false;
 	// Use this for initialization
-	GameObject light_prefab;
+	GameObject firework;
 	/// <summary>
 	/// Awake runs before any Start in the scene and only switches the current level's root on.
 	/// Hiding the other nine roots waits until Start.
@@ -447,9 +447,9 @@ public class snow_enterance : MonoBehaviour {
 		// active when the scene starts. That is why it is looked up first and hidden only
 		// afterwards: hiding it before the lookup would leave the reference null. If no active
 		// object carries the tag, the next line throws.
-		light_prefab = GameObject.FindGameObjectWithTag ("firework");
+		firework = GameObject.FindGameObjectWithTag ("firework");
 
-		light_prefab.SetActive (false);
+		firework.SetActive (false);
 
 
 		// Static fields outlive this component and survive scene reloads. Without this reset, a
@@ -849,7 +849,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.tag == "t5") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -944,7 +944,7 @@ public class snow_enterance : MonoBehaviour {
 				
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -1070,7 +1070,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.tag == "t21") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -1222,7 +1222,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.tag == "t32") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points	 + 50	;
@@ -1400,7 +1400,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.tag == "t45") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -1606,7 +1606,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.name == "6_15") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -1835,7 +1835,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.name == "7_17") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -2090,7 +2090,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.name == "8_19") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -2370,7 +2370,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.name == "9_21") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
@@ -2705,7 +2705,7 @@ public class snow_enterance : MonoBehaviour {
 			if (other.name == "10_25") {
 				ad.PlayOneShot (clip_2);
 				snow_game.count_point++; 
-				light_prefab.SetActive (true);
+				firework.SetActive (true);
 				ScoreFlash.Push ("$50");
 				int points = PlayerPrefs.GetInt ("my_points");
 				points = points + 50;
