@@ -7,7 +7,7 @@ using UnityEngine;
 public class look_target : MonoBehaviour {
 	
 	
-	private Transform p;
+	private Transform car_point;
 	public Transform target;
 	public Transform target1;
 	public Transform target2;
@@ -170,7 +170,7 @@ public class look_target : MonoBehaviour {
 	
 	/// <summary>
 	/// With this speed the step is far larger than any real gap. At 60 fps it is about 1667 units,
-	/// so MoveTowards in effect snaps to p.
+	/// so MoveTowards in effect snaps to car_point.
 	/// </summary>
 	float speed = 100000;
 
@@ -182,13 +182,13 @@ public class look_target : MonoBehaviour {
 	{
 		
 		// An object tagged "p_c" must exist when this starts, or the lookup throws.
-		p = GameObject.FindGameObjectWithTag("p_c").transform;
+		car_point = GameObject.FindGameObjectWithTag("p_c").transform;
 		
 	}
 	
 	void Update()
 	{	float step = speed * Time.deltaTime;
-		transform.position = Vector3.MoveTowards(transform.position, p.position, step);
+		transform.position = Vector3.MoveTowards(transform.position, car_point.position, step);
 		// The level index comes from the prefs written by game_manager.Start. A value outside 0 to
 		// 9 leaves the rotation unchanged.
 		if(PlayerPrefs.GetInt("scene")==0)

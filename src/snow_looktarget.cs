@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class snow_looktarget : MonoBehaviour {
 
-	private Transform p;
+	private Transform car_point;
 	public Transform target;
 	public Transform target1;
 	public Transform target2;
@@ -159,14 +159,15 @@ public class snow_looktarget : MonoBehaviour {
 	public Transform target10_23;
 	public Transform target10_24;
 	/// <summary>
-	/// The step is so large that MoveTowards reaches p.position every frame. At 60 fps the step is
-	/// about 1667 units.
+	/// The step is so large that MoveTowards reaches car_point.position every frame. At 60 fps the
+	/// step is about 1667 units.
 	/// </summary>
 	private float speed = 100000f;
 
 	void Start () {
-		// Needs an active object tagged "p_c" when Start runs; p is never looked up again.
-		p = GameObject.FindGameObjectWithTag ("p_c").transform;
+		// Needs an active object tagged "p_c" when Start runs; car_point is never looked up
+		// again.
+		car_point = GameObject.FindGameObjectWithTag ("p_c").transform;
 	}
 	
 	// Update is called once per frame
@@ -177,7 +178,7 @@ public class snow_looktarget : MonoBehaviour {
 
 		float step = speed *Time.deltaTime;
 		transform.position = Vector3.MoveTowards (
-			transform.position, p.position,
+			transform.position, car_point.position,
 			step);
        	
 
