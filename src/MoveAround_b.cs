@@ -76,7 +76,7 @@ public class MoveAround_b : MonoBehaviour
         play_btn.SetActive(true);
         purchase_btn.SetActive(false);
         // Hides the purchase button again half a second later.
-        StartCoroutine(my_method());
+        StartCoroutine(HidePurchaseButton());
         
         if(counter==1 && PlayerPrefs.GetInt("red")!=1)
         {
@@ -103,7 +103,7 @@ public class MoveAround_b : MonoBehaviour
 
     }
 
-    IEnumerator my_method()
+    IEnumerator HidePurchaseButton()
     {
         yield return new WaitForSeconds(0.5f);
         purchase_btn.SetActive(false);

@@ -26,7 +26,7 @@ public class SoundController : MonoBehaviour {
             musicFlag = PlayerPrefs.GetInt("Music");
 
         }
-        TaskCall();
+        ApplyFlag();
     }
 
     void Start() {
@@ -51,15 +51,15 @@ public class SoundController : MonoBehaviour {
         // is saved under btnName.
         if (musicFlag == 0) {
             musicFlag = 1;
-            TaskCall();
+            ApplyFlag();
             PlayerPrefs.SetInt(btnName, musicFlag);
         } else {
             musicFlag = 0;
-            TaskCall();
+            ApplyFlag();
             PlayerPrefs.SetInt(btnName, musicFlag);
         }
     }
-    private void TaskCall() {
+    private void ApplyFlag() {
         if (musicFlag == 0) {
             Debug.Log("0");
             if (btn_type == "Music") AudioListener.pause = false;
